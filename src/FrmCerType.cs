@@ -51,16 +51,18 @@ namespace PFXGenerator
         {
             try
             {
-                OpenFileDialog openFileDialog = new OpenFileDialog();
-                openFileDialog.Multiselect = false;
-                openFileDialog.Filter = "PFX certificates (*.pfx)|*.pfx";
-                openFileDialog.Title = "Select the Root PFX certificate";
+                using (OpenFileDialog openFileDialog = new OpenFileDialog())
+                {
+                    openFileDialog.Multiselect = false;
+                    openFileDialog.Filter = "PFX certificates (*.pfx)|*.pfx";
+                    openFileDialog.Title = "Select the Root PFX certificate";
 
-                // Cancelling keeps whatever path was already in the box.
-                if (openFileDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
-                    return;
+                    // Cancelling keeps whatever path was already in the box.
+                    if (openFileDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+                        return;
 
-                this.textBoxPathRoot.Text = openFileDialog.FileName;
+                    this.textBoxPathRoot.Text = openFileDialog.FileName;
+                }
             }
             catch (Exception ex)
             {
