@@ -18,7 +18,7 @@ namespace PFXGenerator
         /// <summary>
         /// Function to enable or disable controls of Root Certificate
         /// </summary>
-        private void EnableSelfSigned()
+        private void EnableRootCertificateControls()
         {
             //Turn on or off controls
             this.buttonLoadRootPFX.Enabled = this.radioButtonLoadRoot.Checked;
@@ -39,7 +39,7 @@ namespace PFXGenerator
         private void radioButtonLoadRoot_CheckedChanged(object sender, EventArgs e)
         {
             //Turn on or off controls
-            EnableSelfSigned();
+            EnableRootCertificateControls();
         }
 
         /// <summary>
