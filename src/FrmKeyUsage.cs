@@ -49,9 +49,9 @@ namespace PFXGenerator
 		public System.Windows.Forms.Button buttonOK;
 		private System.Windows.Forms.GroupBox groupBoxCertificatePolicies;
 		public System.Windows.Forms.TextBox textBoxPolicyOID;
-		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.Label labelPolicyIdentifier;
 		public System.Windows.Forms.TextBox textBoxPolicyURL;
-		private System.Windows.Forms.Label label2;
+		private System.Windows.Forms.Label labelPolicyQualifierURL;
 		public System.Windows.Forms.CheckBox checkBoxIncludeCertificatePolicies;
         public IContainer components;
 
@@ -235,9 +235,9 @@ namespace PFXGenerator
             this.buttonOK = new System.Windows.Forms.Button();
             this.groupBoxCertificatePolicies = new System.Windows.Forms.GroupBox();
             this.textBoxPolicyURL = new System.Windows.Forms.TextBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.labelPolicyQualifierURL = new System.Windows.Forms.Label();
             this.textBoxPolicyOID = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelPolicyIdentifier = new System.Windows.Forms.Label();
             this.checkBoxIncludeCertificatePolicies = new System.Windows.Forms.CheckBox();
             this.groupBoxKeyUsage.SuspendLayout();
             this.groupBoxEnhancedKeyUsage.SuspendLayout();
@@ -598,9 +598,9 @@ namespace PFXGenerator
             // groupBoxCertificatePolicies
             // 
             this.groupBoxCertificatePolicies.Controls.Add(this.textBoxPolicyURL);
-            this.groupBoxCertificatePolicies.Controls.Add(this.label2);
+            this.groupBoxCertificatePolicies.Controls.Add(this.labelPolicyQualifierURL);
             this.groupBoxCertificatePolicies.Controls.Add(this.textBoxPolicyOID);
-            this.groupBoxCertificatePolicies.Controls.Add(this.label1);
+            this.groupBoxCertificatePolicies.Controls.Add(this.labelPolicyIdentifier);
             this.groupBoxCertificatePolicies.Enabled = false;
             this.groupBoxCertificatePolicies.Location = new System.Drawing.Point(12, 447);
             this.groupBoxCertificatePolicies.Name = "groupBoxCertificatePolicies";
@@ -617,14 +617,14 @@ namespace PFXGenerator
             this.textBoxPolicyURL.TabIndex = 3;
             this.textBoxPolicyURL.Text = "http://ca.example/ca/policy";
             // 
-            // label2
+            // labelPolicyQualifierURL
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(5, 47);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(104, 13);
-            this.label2.TabIndex = 2;
-            this.label2.Text = "Policy Qualifier URL:";
+            this.labelPolicyQualifierURL.AutoSize = true;
+            this.labelPolicyQualifierURL.Location = new System.Drawing.Point(5, 47);
+            this.labelPolicyQualifierURL.Name = "labelPolicyQualifierURL";
+            this.labelPolicyQualifierURL.Size = new System.Drawing.Size(104, 13);
+            this.labelPolicyQualifierURL.TabIndex = 2;
+            this.labelPolicyQualifierURL.Text = "Policy Qualifier URL:";
             // 
             // textBoxPolicyOID
             // 
@@ -634,14 +634,14 @@ namespace PFXGenerator
             this.textBoxPolicyOID.TabIndex = 1;
             this.textBoxPolicyOID.Text = "2.19.79.1.2.3.15";
             // 
-            // label1
+            // labelPolicyIdentifier
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(28, 21);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(81, 13);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "Policy Identifier:";
+            this.labelPolicyIdentifier.AutoSize = true;
+            this.labelPolicyIdentifier.Location = new System.Drawing.Point(28, 21);
+            this.labelPolicyIdentifier.Name = "labelPolicyIdentifier";
+            this.labelPolicyIdentifier.Size = new System.Drawing.Size(81, 13);
+            this.labelPolicyIdentifier.TabIndex = 0;
+            this.labelPolicyIdentifier.Text = "Policy Identifier:";
             // 
             // checkBoxIncludeCertificatePolicies
             // 
